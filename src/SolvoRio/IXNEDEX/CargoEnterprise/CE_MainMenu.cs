@@ -315,11 +315,9 @@ namespace SolvoRio.IXNEDEX.CargoEnterprise
             // Five blank spaces keep the status bar items apart.
             barStaticItem_Space.Caption = "     ";
             barStaticItem_Version.Caption = "Ver. 2020.1";
+            SystemValue.BranchID = "HQ"; /* By Default System Branch */
             barStaticItem_Branch.Caption = SystemValue.BranchID;
             barSubItem_UserName.Caption = "SampleUser";
-            // The branch caption above is set from the branch value held before this default is
-            // assigned.
-            SystemValue.BranchID = "HQ"; /* By Default System Branch */
             barStaticItem_CompanyName.Caption = RA_Global.CompanyInfo.Name;
         }
 
