@@ -34,7 +34,13 @@ namespace SolvoRio.Library.BaseClass
                 bar.Controls.Add(box);
             }
             if (sql != null && sql.Contains("@")) AddButton("Find", () => null);
-            if (editable) AddButton("Save", () => { Grid.EndEdit(); adapter.Update(Table); return "Saved"; });
+            if (editable)
+            {
+                var remove = new Button { Text = "Delete Row", AutoSize = true };
+                remove.Click += (s, e) => { if (Grid.CurrentRow != null && !Grid.CurrentRow.IsNewRow) Grid.Rows.Remove(Grid.CurrentRow); };
+                bar.Controls.Add(remove);
+                AddButton("Save", Save);
+            }
             Grid.ReadOnly = !editable;
             Grid.AllowUserToAddRows = editable;
             Grid.AllowUserToDeleteRows = editable;
@@ -44,9 +50,9 @@ namespace SolvoRio.Library.BaseClass
             Controls.Add(Status);
         }
 
-        public DataGridView Grid { get; } = new DataGridView { Dock = DockStyle.Fill, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells };
+        public DataGridView Grid { get; } = new DataGridView { Dock = DockStyle.Fill };
         public Label Status { get; } = new Label { Dock = DockStyle.Bottom, Height = 22 };
-        public DataTable Table { get; private set; } = new DataTable();
+        public DataTable Table { get; } = new DataTable();
         public NpgsqlConnection Connection { get; private set; }
 
         /// <summary>Adds a button; its work returns the message for the status line, or null for the rows found.</summary>
@@ -71,6 +77,35 @@ namespace SolvoRio.Library.BaseClass
                 Status.Text = ex.Message;
                 MessageBox.Show(ex.Message, Text, MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
+        }
+
+        /// <summary>
+        /// Writes the grid's lines back to their rows and the rows to the database. The grid is not bound
+        /// to the rows: a row whose line was removed is deleted, and a new line takes a row only when one
+        /// of its cells was filled; a cell of a new line left empty keeps the row's default.
+        /// </summary>
+        string Save()
+        {
+            Grid.EndEdit();
+            var lines = Grid.Rows.Cast<DataGridViewRow>().Select(line => line.Tag).ToList();
+            foreach (DataRow row in Table.Rows.Cast<DataRow>().ToList())
+                if (row.RowState != DataRowState.Deleted && !lines.Contains(row)) row.Delete();
+            foreach (DataGridViewRow line in Grid.Rows)
+            {
+                bool added = line.Tag == null;
+                if (line.IsNewRow || added && line.Cells.Cast<DataGridViewCell>().All(cell => Convert.ToString(cell.Value) == "")) continue;
+                DataRow row = added ? Table.NewRow() : (DataRow)line.Tag;
+                foreach (DataColumn column in Table.Columns)
+                {
+                    string text = Convert.ToString(line.Cells[column.Ordinal].Value);
+                    if (text != row[column].ToString() && !(added && text == "")) row[column] = text == "" ? DBNull.Value : (object)text;
+                }
+                if (!added) continue;
+                Table.Rows.Add(row);
+                line.Tag = row;
+            }
+            adapter.Update(Table);
+            return "Saved";
         }
 
         public string Key(string name)
@@ -108,11 +143,14 @@ namespace SolvoRio.Library.BaseClass
             if (sql == null) return "";
             adapter = new NpgsqlDataAdapter(Command(sql));
             new NpgsqlCommandBuilder(adapter);
-            Table = new DataTable();
+            Table.Clear();
             adapter.Fill(Table);
             foreach (string name in keys.Keys)
-                if (Table.Columns.Contains(name) && Key(name) != "") Table.Columns[name].DefaultValue = Key(name);
-            Grid.DataSource = Table;
+                if (Table.Columns.Contains(name)) Table.Columns[name].DefaultValue = Key(name) == "" ? (object)DBNull.Value : Key(name);
+            if (Grid.Columns.Count == 0)
+                foreach (DataColumn column in Table.Columns) Grid.Columns.Add(column.ColumnName, column.ColumnName);
+            Grid.Rows.Clear();
+            foreach (DataRow row in Table.Rows) Grid.Rows[Grid.Rows.Add(row.ItemArray)].Tag = row;
             var searched = keys.Keys.Where(name => sql.Contains("@" + name) && Key(name) != "").Select(name => name + " " + Key(name)).ToList();
             return Table.Rows.Count == 0 && searched.Count > 0 ? "Nothing found for " + string.Join(", ", searched) : Table.Rows.Count + " row(s)";
         }
