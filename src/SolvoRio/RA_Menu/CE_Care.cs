@@ -46,7 +46,7 @@ namespace SolvoRio.RA_Menu.CE_Care
         /// <summary>Runs the shipped schema against the connected database and names the tables it created.</summary>
         public static void SQLTable(Form form)
         {
-            var screen = new GridForm("SQLTable Sync", "SELECT table_name FROM information_schema.tables WHERE table_schema = 'public' ORDER BY 1", false);
+            var screen = new GridForm("SQL Table Sync", "SELECT table_name FROM information_schema.tables WHERE table_schema = 'public' ORDER BY 1", false);
             screen.AddButton("Sync", () =>
             {
                 var before = screen.Table.Rows.Cast<DataRow>().Select(row => row[0]).ToList();
