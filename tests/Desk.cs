@@ -53,6 +53,12 @@ namespace CargoEnterprise.Tests
             Application.DoEvents();
         }
 
+        /// <summary>The captions on the menu strip, the caption bar's among them.</summary>
+        public List<string> MenuCaptions()
+        {
+            return Main.Controls.OfType<MenuStrip>().Single().Items.Cast<ToolStripItem>().Select(item => item.Text).ToList();
+        }
+
         /// <summary>The newest open screen with that title.</summary>
         public GridForm Screen(string title)
         {
@@ -67,6 +73,11 @@ namespace CargoEnterprise.Tests
         public static void Set(Control form, string field, string value)
         {
             ((TextBox)form.Controls.Find(field, true).Single()).Text = value;
+        }
+
+        public static string Get(Control form, string field)
+        {
+            return ((TextBox)form.Controls.Find(field, true).Single()).Text;
         }
 
         public static void Press(Control form, string button)

@@ -55,7 +55,7 @@ namespace CargoEnterprise.Tests
             SystemValue.BranchID = "";
             using (var desk = new Desk())
             {
-                Assert.Contains("Test Forwarding", desk.Main.Controls.OfType<MenuStrip>().Single().Items.Cast<ToolStripItem>().Select(item => item.Text));
+                Assert.Contains("Test Forwarding", desk.MenuCaptions());
                 var status = desk.Main.Controls.OfType<StatusStrip>().Single().Items.Cast<ToolStripItem>().Select(item => item.Text).ToList();
                 Assert.Contains("Ver. 2020.1", status);
                 Assert.Contains("HQ", status);
