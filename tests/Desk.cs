@@ -97,15 +97,20 @@ namespace CargoEnterprise.Tests
             return screen.Grid.Rows.Cast<DataGridViewRow>().Where(line => !line.IsNewRow).Select(line => Convert.ToString(line.Cells[column].Value)).ToList();
         }
 
+        /// <summary>The caption of the last message box answered.</summary>
+        public static string LastBox { get; private set; }
+
         /// <summary>Answers the next message box with the given button.</summary>
         public static void Answer(DialogResult answer)
         {
+            LastBox = null;
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
                 {
                     timer.Dispose();
+                    LastBox = box.Text;
                     box.DialogResult = answer;
                 }
             };
