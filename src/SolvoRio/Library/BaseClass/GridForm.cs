@@ -28,7 +28,7 @@ namespace SolvoRio.Library.BaseClass
             Size = new Size(760, 420);
             foreach (string name in keyNames)
             {
-                bar.Controls.Add(new Label { Text = name, AutoSize = true, Margin = new Padding(3, 8, 0, 0) });
+                bar.Controls.Add(new Label { Text = name.Replace("_", " "), AutoSize = true, Margin = new Padding(3, 8, 0, 0) });
                 var box = new TextBox { Name = name, Width = 140, UseSystemPasswordChar = name.Contains("password") };
                 keys.Add(name, box);
                 bar.Controls.Add(box);
