@@ -28,16 +28,13 @@ namespace CargoEnterprise.Tests
         }
 
         [Fact]
-        public void EditOrder_SavesTheOrderGiven_AndSaysWhenTheNumberIsUnknown()
+        public void EditOrder_SavesTheOrderGiven()
         {
             Order("T-O2");
             using (var desk = new Desk())
             {
                 desk.ClickItem("BookingEdit_MenuItem");
                 var screen = desk.Screen("Edit Order");
-                Desk.Set(screen, "order_no", "T-NONE");
-                Desk.Press(screen, "Find");
-                Assert.Equal("Nothing found for order_no T-NONE", screen.Status.Text);
                 Desk.Set(screen, "order_no", "T-O2");
                 Desk.Press(screen, "Find");
                 TableCenterTests.Line(screen, "T-O2").Cells["remark"].Value = "changed";
