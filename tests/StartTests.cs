@@ -53,8 +53,10 @@ namespace CargoEnterprise.Tests
             Desk.Sql("DELETE FROM company_profile");
             Desk.Sql("INSERT INTO company_profile VALUES ('C1', 'Test Forwarding', 'Port Klang')");
             SystemValue.BranchID = "";
+            LicenseInfo.Version = "";
             using (var desk = new Desk())
             {
+                Assert.Equal(SolvoRio.RA_ApplClass.CE_CCare.SystemInfo.Version, SolvoRio.RA_SetValue.ControlClass.GlobalValue.Appl_Version);
                 Assert.Contains("Test Forwarding", desk.MenuCaptions());
                 var status = desk.Main.Controls.OfType<StatusStrip>().Single().Items.Cast<ToolStripItem>().Select(item => item.Text).ToList();
                 Assert.Contains("Ver. 2020.1", status);

@@ -340,16 +340,13 @@ namespace SolvoRio.IXNEDEX.CargoEnterprise
             MyLicense_Info = RA_GetRecord.LibraryTrx.ControlClass.LicenseKey(Trx_DBLayer);
             /* Set License Key To Global Variable(Value) */
             GlobalValue.LicenseKey(MyLicense_Info);
+            LicenseInfo.Version = RA_ApplClass.CE_CCare.SystemInfo.Version;
             /* Get Application Information */
             GlobalValue.ApplInfo(MyLicense_Info, LicenseInfo.Version);
 
             /*... Set Application Info ...*/
             ProjectTrx.ProjectID = "RA_CCARE";
             ProjectTrx.SystemID = "uCustomsFA";
-            // This runs after GlobalValue.ApplInfo has already received LicenseInfo.Version, so on
-            // load that call sees the version held before this line, not the CE_CCare version
-            // assigned here.
-            LicenseInfo.Version = RA_ApplClass.CE_CCare.SystemInfo.Version;
 
             // From here the menu handlers use the DB layer that holds the connection and dataset
             // used to read the profile and license. If TrxTable failed, the early return skips
