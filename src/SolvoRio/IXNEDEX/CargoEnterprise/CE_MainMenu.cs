@@ -327,8 +327,7 @@ namespace SolvoRio.IXNEDEX.CargoEnterprise
             // TrxTable fills Trx_Connect through ref. On false nothing below runs, so company
             // info, license key, global values, project IDs and version all keep their previous
             // values.
-            bool ok = ByAppConfig.TrxTable(ref Trx_Connect);
-            if (ok == false) { ok = false; return; }
+            if (!ByAppConfig.TrxTable(ref Trx_Connect)) { return; }
 
             // The connection and dataset must be attached before the record reads below, which
             // take Trx_DBLayer as their only input.
@@ -377,8 +376,7 @@ namespace SolvoRio.IXNEDEX.CargoEnterprise
         /* Save Desktop UI Setting */
         private void ColorThemes_Control_GalleryItemClick(object sender, DevExpress.XtraBars.Ribbon.GalleryItemClickEventArgs e)
         {
-            string ColorTheme = e.Item.Caption;
-            UIType.Color_Theme = ColorTheme;
+            UIType.Color_Theme = e.Item.Caption;
             // Save_Skin writes the whole UIType, so the stored ribbon style is kept alongside the
             // new theme. The gallery applies the skin itself; the saved caption is what Load
             // passes to SetSkinStyle on the next start.
